@@ -1,6 +1,8 @@
 #pragma warning disable 1591
 
 using System.Linq;
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_TermPart), @"mvc.1.0.view", @"/Views/TermPart.cshtml")]
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views__ViewImports), @"mvc.1.0.view", @"/Views/_ViewImports.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
