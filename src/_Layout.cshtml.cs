@@ -172,17 +172,17 @@ namespace OrchardCore.DisplayManagement.Generated
             // The template object only fixes T for the cast; its values are discarded. The cast
             // succeeds only when the caller's anonymous object has exactly these property names,
             // types and order. Anything else throws InvalidCastException.
-            var input_c3050cc0 = TypeCastHelper.Cast(anonymousObject, new { Level = default(int), Term = default(global::OrchardCore.DisplayManagement.Shapes.IShape), TermContentItem = default(OrchardCore.ContentManagement.ContentItem), Terms = default(OrchardCore.ContentManagement.ContentItem[]), TaxonomyContentItem = default(OrchardCore.ContentManagement.ContentItem) });
+            var input = TypeCastHelper.Cast(anonymousObject, new { Level = default(int), Term = default(global::OrchardCore.DisplayManagement.Shapes.IShape), TermContentItem = default(OrchardCore.ContentManagement.ContentItem), Terms = default(OrchardCore.ContentManagement.ContentItem[]), TaxonomyContentItem = default(OrchardCore.ContentManagement.ContentItem) });
             // Values are paired with s_names by index, so this array and s_names must list the
             // properties in the same order.
             return global::OrchardCore.DisplayManagement.Arguments.Arguments.From(
                 new object[]
                 {
-            input_c3050cc0.Level,
-            input_c3050cc0.Term,
-            input_c3050cc0.TermContentItem,
-            input_c3050cc0.Terms,
-            input_c3050cc0.TaxonomyContentItem
+            input.Level,
+            input.Term,
+            input.TermContentItem,
+            input.Terms,
+            input.TaxonomyContentItem
 
 
                 },
@@ -213,15 +213,15 @@ namespace OrchardCore.DisplayManagement.Generated
             // These are the same five properties as in TermContentInterceptor but in a different
             // order. Anonymous types that differ in order are distinct types, so the two helpers
             // cannot stand in for each other.
-            var input_124c7060 = TypeCastHelper.Cast(anonymousObject, new { Level = default(int), TaxonomyContentItem = default(OrchardCore.ContentManagement.ContentItem), TermContentItem = default(OrchardCore.ContentManagement.ContentItem), Term = default(global::OrchardCore.DisplayManagement.Shapes.IShape), Terms = default(OrchardCore.ContentManagement.ContentItem[]) });
+            var input = TypeCastHelper.Cast(anonymousObject, new { Level = default(int), TaxonomyContentItem = default(OrchardCore.ContentManagement.ContentItem), TermContentItem = default(OrchardCore.ContentManagement.ContentItem), Term = default(global::OrchardCore.DisplayManagement.Shapes.IShape), Terms = default(OrchardCore.ContentManagement.ContentItem[]) });
             return global::OrchardCore.DisplayManagement.Arguments.Arguments.From(
                 new object[]
                 {
-            input_124c7060.Level,
-            input_124c7060.TaxonomyContentItem,
-            input_124c7060.TermContentItem,
-            input_124c7060.Term,
-            input_124c7060.Terms
+            input.Level,
+            input.TaxonomyContentItem,
+            input.TermContentItem,
+            input.Term,
+            input.Terms
 
 
                 },
